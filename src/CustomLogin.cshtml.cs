@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_CustomLogin_CustomLogin), @"mvc.1.0.view", @"/Views/CustomLogin/CustomLogin.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
@@ -10,8 +11,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Razor;
     using Microsoft.AspNetCore.Razor.Runtime.TagHelpers;
     using Microsoft.AspNetCore.Mvc.Razor;
-    using Decisions.CustomLogin.Web;
-    using Decisions.CustomLogin.Web.Models;
 #nullable restore
 #line 1 "C:\Users\devuser\RiderProjects\NotUsedForTesting\CustomLoginBackup\Decisions.CustomLogin.Web\_ViewImports.cshtml"
 using Newtonsoft.Json;
