@@ -21,7 +21,7 @@ namespace Decisions.CustomLogin.Web.Tests
         private Task<string> Page(string query = "") => factory.CreateClient().GetStringAsync("/Account/Login" + query);
 
         [Fact]
-        public async Task J1_ShowsTheSignInPageInsideTheLayout()
+        public async Task ShowsTheSignInPageInsideTheLayout()
         {
             var html = await Page();
 
@@ -41,7 +41,7 @@ namespace Decisions.CustomLogin.Web.Tests
         }
 
         [Fact]
-        public async Task J2_SignsInWithTheFormAndItsToken()
+        public async Task SignsInWithTheFormAndItsToken()
         {
             var client = factory.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
             const string url = "/Account/Login?ReturnUrl=%2Fhome";
@@ -72,7 +72,7 @@ namespace Decisions.CustomLogin.Web.Tests
         }
 
         [Fact]
-        public async Task J3_SwitchAccountShowsTheFixedEmail()
+        public async Task SwitchAccountShowsTheFixedEmail()
         {
             var html = await Page("?SignInWithDifferentAccount=true&Email=%3Cb%3Eann%3C%2Fb%3E");
 
@@ -83,7 +83,7 @@ namespace Decisions.CustomLogin.Web.Tests
         }
 
         [Fact]
-        public async Task J4_LinksToRegisterAndLoginAsGuest()
+        public async Task LinksToRegisterAndLoginAsGuest()
         {
             var html = await Page("?CanRegister=true&LoginAsGuest=true&SelectedInstance=blue&RememberMe=true&ReturnUrl=%2Fhome");
 
@@ -93,7 +93,7 @@ namespace Decisions.CustomLogin.Web.Tests
         }
 
         [Fact]
-        public async Task J5_ShowsTheDefaultCredentialsNotice()
+        public async Task ShowsTheDefaultCredentialsNotice()
         {
             var html = await Page("?ShowDefaultCredentials=true");
 
@@ -102,7 +102,7 @@ namespace Decisions.CustomLogin.Web.Tests
         }
 
         [Fact]
-        public async Task J6_FooterLinks()
+        public async Task ShowsTheFooterLinks()
         {
             var html = await Page("?InstanceName=blue&HelpUrl=https%3A%2F%2Fhelp.example&ContactUsUrl=https%3A%2F%2Fcontact.example");
 
@@ -114,7 +114,7 @@ namespace Decisions.CustomLogin.Web.Tests
         }
 
         [Fact]
-        public async Task J7_ClientHooksGetTheFormAndTheSignInOptions()
+        public async Task ClientHooksGetTheFormAndTheSignInOptions()
         {
             var html = await Page("?AllowAutoSignIn=true&UseChromSSO=false");
 
