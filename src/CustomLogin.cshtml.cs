@@ -203,14 +203,14 @@ Write(Html.AntiForgeryToken());
 #nullable disable
 #nullable restore
 #line 25 "C:\Users\devuser\RiderProjects\NotUsedForTesting\CustomLoginBackup\Decisions.CustomLogin.Web\Views\CustomLogin\CustomLogin.cshtml"
-       Write(Html.TextBoxFor(m => m.Email, new { @class = ("dp-login-panel__input-text"), id = ("txt_login_username") }));
+       Write(Html.TextBoxFor(m => m.Email, new { @class = "dp-login-panel__input-text", id = "txt_login_username" }));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 26 "C:\Users\devuser\RiderProjects\NotUsedForTesting\CustomLoginBackup\Decisions.CustomLogin.Web\Views\CustomLogin\CustomLogin.cshtml"
-       Write(Html.ValidationMessageFor(m => m.Email, "", new { @class = ("dp-login-panel__field-validation-error validation_message validate_UsernameRequired") }));
+       Write(Html.ValidationMessageFor(m => m.Email, "", new { @class = "dp-login-panel__field-validation-error validation_message validate_UsernameRequired" }));
 
 #line default
 #line hidden
@@ -232,7 +232,7 @@ Write(Html.AntiForgeryToken());
 #line 33 "C:\Users\devuser\RiderProjects\NotUsedForTesting\CustomLoginBackup\Decisions.CustomLogin.Web\Views\CustomLogin\CustomLogin.cshtml"
        // PasswordFor never renders the model value unless one is passed in the attributes, so
        // after a failed post the password box comes back empty.
-       Write(Html.PasswordFor(m => m.Password, new { @class = ("dp-login-panel__input-password"), id = ("txt_login_password") }));
+       Write(Html.PasswordFor(m => m.Password, new { @class = "dp-login-panel__input-password", id = "txt_login_password" }));
 
 #line default
 #line hidden
@@ -240,7 +240,7 @@ Write(Html.AntiForgeryToken());
             WriteLiteral("\r\n            <span id=\"login-password-eye\" class=\"dp-login-panel__eye dp-login-panel__eye--inactive\"></span>\r\n        </div>\r\n        ");
 #nullable restore
 #line 36 "C:\Users\devuser\RiderProjects\NotUsedForTesting\CustomLoginBackup\Decisions.CustomLogin.Web\Views\CustomLogin\CustomLogin.cshtml"
-   Write(Html.ValidationMessageFor(m => m.Password, "", new { @class = ("dp-login-panel__field-validation-error validation_message validate_PasswordRequired") }));
+   Write(Html.ValidationMessageFor(m => m.Password, "", new { @class = "dp-login-panel__field-validation-error validation_message validate_PasswordRequired" }));
 
 #line default
 #line hidden
